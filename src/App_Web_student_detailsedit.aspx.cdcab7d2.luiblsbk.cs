@@ -1934,7 +1934,7 @@ namespace ASP {
             #line hidden
             
             #line 380 "C:\xampp\htdocs\PelmenoSite\praayass\student_detailsedit.aspx"
-            @__ctrl.Type = System.Web.UI.WebControls.ValidationDataType.Integer;
+            @__ctrl.Type = System.Web.UI.WebControls.ValidationDataType.Double;
             
             #line default
             #line hidden

@@ -15,6 +15,9 @@ namespace dorronia
         protected void Page_Load(object sender, EventArgs e)
         {
             lblUser.Text = HttpUtility.HtmlEncode(User.Identity.Name);
+            ClientScript.RegisterClientScriptBlock(GetType(), "busyFunc",
+                "function busyFunc() { document.body.style.cursor = 'wait'; return true; }\n" +
+                "function Confirm() { var ok = confirm('Save the student details?'); if (!ok) { document.body.style.cursor = 'default'; } return ok; }\n", true);
 
             if (!IsPostBack)
             {
@@ -35,10 +38,67 @@ namespace dorronia
 
         protected void btnShow_Click(object sender, EventArgs e)
         {
+            if (ddlstdNm.SelectedItem == null)
+            {
+                return;
+            }
+
+            using (MySqlConnection con = new MySqlConnection(connectionString))
+            {
+                MySqlCommand cmd = new MySqlCommand("SELECT * FROM student_details WHERE id = @id", con);
+                cmd.Parameters.AddWithValue("@id", ddlstdNm.SelectedValue);
+                con.Open();
+                using (MySqlDataReader reader = cmd.ExecuteReader())
+                {
+                    if (reader.Read())
+                    {
+                        txtstdadd.Text = reader["address"].ToString();
+                        txtvillage.Text = reader["village"].ToString();
+                        txtgrmpnch.Text = reader["gram_panchayat"].ToString();
+                        txtcontnum.Text = reader["contact_number"].ToString();
+                        txtapplidt.Text = reader["date_of_application"].ToString();
+                        ddlappliedfor.SelectedIndex = ddlappliedfor.Items.IndexOf(ddlappliedfor.Items.FindByValue(reader["applied_for"].ToString()));
+                        txtadmissionfeespaid.Text = reader["admission_fees_paid"].ToString();
+                        ddlmonthamtpaid.SelectedIndex = ddlmonthamtpaid.Items.IndexOf(ddlmonthamtpaid.Items.FindByValue(reader["monthly_fees_month"].ToString()));
+                        ddlyearamtpaid.SelectedIndex = ddlyearamtpaid.Items.IndexOf(ddlyearamtpaid.Items.FindByValue(reader["monthly_fees_year"].ToString()));
+                        txtmonthlypaidamt.Text = reader["monthly_fees_paid"].ToString();
+                        txtspecialcontripaidmt.Text = reader["special_contribution"].ToString();
+                        txtdiscontdfrm.Text = reader["discontinued_from"].ToString();
+                    }
+                }
+            }
         }
 
         protected void btnSave_Click(object sender, EventArgs e)
         {
+            if (!Page.IsValid || ddlstdNm.SelectedItem == null)
+            {
+                return;
+            }
+
+            using (MySqlConnection con = new MySqlConnection(connectionString))
+            {
+                MySqlCommand cmd = new MySqlCommand("UPDATE student_details SET address = @address, village = @village, gram_panchayat = @gram_panchayat, " +
+                    "contact_number = @contact_number, date_of_application = @date_of_application, applied_for = @applied_for, " +
+                    "admission_fees_paid = @admission_fees_paid, monthly_fees_month = @monthly_fees_month, monthly_fees_year = @monthly_fees_year, " +
+                    "monthly_fees_paid = @monthly_fees_paid, special_contribution = @special_contribution, discontinued_from = @discontinued_from " +
+                    "WHERE id = @id", con);
+                cmd.Parameters.AddWithValue("@address", txtstdadd.Text);
+                cmd.Parameters.AddWithValue("@village", txtvillage.Text);
+                cmd.Parameters.AddWithValue("@gram_panchayat", txtgrmpnch.Text);
+                cmd.Parameters.AddWithValue("@contact_number", txtcontnum.Text);
+                cmd.Parameters.AddWithValue("@date_of_application", txtapplidt.Text);
+                cmd.Parameters.AddWithValue("@applied_for", ddlappliedfor.SelectedValue);
+                cmd.Parameters.AddWithValue("@admission_fees_paid", txtadmissionfeespaid.Text);
+                cmd.Parameters.AddWithValue("@monthly_fees_month", ddlmonthamtpaid.SelectedValue);
+                cmd.Parameters.AddWithValue("@monthly_fees_year", ddlyearamtpaid.SelectedValue);
+                cmd.Parameters.AddWithValue("@monthly_fees_paid", txtmonthlypaidamt.Text);
+                cmd.Parameters.AddWithValue("@special_contribution", txtspecialcontripaidmt.Text);
+                cmd.Parameters.AddWithValue("@discontinued_from", txtdiscontdfrm.Text);
+                cmd.Parameters.AddWithValue("@id", ddlstdNm.SelectedValue);
+                con.Open();
+                cmd.ExecuteNonQuery();
+            }
         }
 
         protected void linkDownload_Click(object sender, EventArgs e)

@@ -21,6 +21,15 @@ namespace dorronia.Tests
         {
             BaseAddress = new Uri(Environment.GetEnvironmentVariable("SITE_URL") ?? "http://127.0.0.1:8080/")
         };
+        // Each column of student_details that the form shows, with its control.
+        private static readonly (string Column, string Control)[] FormFields =
+        {
+            ("address", "txtstdadd"), ("village", "txtvillage"), ("gram_panchayat", "txtgrmpnch"), ("contact_number", "txtcontnum"),
+            ("date_of_application", "txtapplidt"), ("applied_for", "ddlappliedfor"), ("admission_fees_paid", "txtadmissionfeespaid"),
+            ("monthly_fees_month", "ddlmonthamtpaid"), ("monthly_fees_year", "ddlyearamtpaid"), ("monthly_fees_paid", "txtmonthlypaidamt"),
+            ("special_contribution", "txtspecialcontripaidmt"), ("discontinued_from", "txtdiscontdfrm")
+        };
+
         private readonly string tag = Guid.NewGuid().ToString("N").Substring(0, 8);
         private readonly List<int> studentIds = new List<int>();
 
@@ -64,6 +73,56 @@ namespace dorronia.Tests
             Assert.Equal(Options(page, "ddlstdNm"), Options(after, "ddlstdNm"));
         }
 
+        [Fact]
+        public async Task ShowData_FillsTheFormWithTheChosenStudent()
+        {
+            InsertStudent("Rina " + tag, Row("12, Main Road", "Dorronia", "Bhangar", "9876543210", "01/02/2023", "Computer Course", "500", "March", "2023", "200", "50", ""));
+            string[] values = { "Hill St", "Kalitala", "Sonapur", "9123456780", "15/07/2024", "Supportive Learning", "300", "November", "2024", "150", "20", "01/12/2024" };
+            int second = InsertStudent("Babu " + tag, Row(values));
+            string page = await SignIn();
+
+            HttpResponseMessage response = await PostBack(page, new Dictionary<string, string>
+            {
+                ["ddlstdNm"] = second.ToString(),
+                ["btnShow"] = "Show Data"
+            });
+            string shown = await response.Content.ReadAsStringAsync();
+
+            Assert.Equal(values, FormFields.Select(f => FormValue(shown, f.Control)));
+        }
+
+        [Fact]
+        public async Task Save_WritesTheFormToTheChosenStudent()
+        {
+            int id = InsertStudent("Rina " + tag, Row("12, Main Road", "Dorronia", "Bhangar", "", "01/02/2023", "Computer Course", "500", "March", "2023", "200", "50", ""));
+            string[] values = { "7 \"Lake\" Rd", "Kalitala", "Sonapur", "9876543210", "15/07/2024", "Tailoring", "350.50", "July", "2024", "150", "0", "01/12/2024" };
+            string page = await SignIn();
+
+            HttpResponseMessage response = await PostBack(page, FormPost(id, values, "btnSave", "Save"));
+            string saved = await response.Content.ReadAsStringAsync();
+
+            Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+            Assert.DoesNotContain("*Not a valid number.", saved);
+            Assert.Equal(values, ReadStudent(id));
+        }
+
+        [Fact]
+        public async Task Save_WithANotValidNumber_ShowsTheMessageAndLeavesTheRow()
+        {
+            string[] values = { "12, Main Road", "Dorronia", "Bhangar", "9876543210", "01/02/2023", "Computer Course", "500", "March", "2023", "200", "50", "" };
+            int id = InsertStudent("Rina " + tag, Row(values));
+            string page = await SignIn();
+
+            string[] changed = (string[])values.Clone();
+            changed[0] = "Hill St";
+            changed[6] = "abc";
+            HttpResponseMessage response = await PostBack(page, FormPost(id, changed, "btnSave", "Save"));
+            string refused = await response.Content.ReadAsStringAsync();
+
+            Assert.Matches("<span id=\"CompareValidator1\"[^>]*>\\*Not a valid number.</span>", refused);
+            Assert.Equal(values, ReadStudent(id));
+        }
+
         public void Dispose()
         {
             using (MySqlConnection con = new MySqlConnection(ConnectionString))
@@ -99,6 +158,35 @@ namespace dorronia.Tests
             }
         }
 
+        private static (string Column, string Value)[] Row(params string[] values)
+        {
+            return FormFields.Select((f, i) => (f.Column, values[i])).ToArray();
+        }
+
+        private string[] ReadStudent(int id)
+        {
+            using (MySqlConnection con = new MySqlConnection(ConnectionString))
+            {
+                MySqlCommand cmd = new MySqlCommand("SELECT * FROM student_details WHERE id = @id", con);
+                cmd.Parameters.AddWithValue("@id", id);
+                con.Open();
+                using (MySqlDataReader reader = cmd.ExecuteReader())
+                {
+                    Assert.True(reader.Read());
+                    return FormFields.Select(f => reader[f.Column].ToString()).ToArray();
+                }
+            }
+        }
+
+        // The form as a browser posts it with the student chosen, the values typed and the button clicked.
+        private static Dictionary<string, string> FormPost(int id, string[] values, string button, string text)
+        {
+            Dictionary<string, string> fields = FormFields.Select((f, i) => (f.Control, values[i])).ToDictionary(f => f.Control, f => f.Item2);
+            fields["ddlstdNm"] = id.ToString();
+            fields[button] = text;
+            return fields;
+        }
+
         // Signs in at the stand-in as the sign-in redirect leads a new user there, and returns the page it goes back to.
         private async Task<string> SignIn()
         {
@@ -129,6 +217,11 @@ namespace dorronia.Tests
                 form[field.Key] = field.Value;
             }
             return new FormUrlEncodedContent(form);
+        }
+
+        private static string FormValue(string page, string control)
+        {
+            return control.StartsWith("ddl") ? Selected(page, control) : Value(page, control);
         }
 
         private static string Value(string page, string name)

@@ -1,5 +1,6 @@
 using System;
 using System.Configuration;
+using System.Text;
 using System.Web;
 using System.Web.Security;
 using System.Web.UI;
@@ -103,10 +104,52 @@ namespace dorronia
 
         protected void linkDownload_Click(object sender, EventArgs e)
         {
+            StringBuilder csv = new StringBuilder();
+            using (MySqlConnection con = new MySqlConnection(connectionString))
+            {
+                MySqlCommand cmd = new MySqlCommand("SELECT * FROM student_details ORDER BY id", con);
+                con.Open();
+                using (MySqlDataReader reader = cmd.ExecuteReader())
+                {
+                    string[] fields = new string[reader.FieldCount];
+                    for (int i = 0; i < reader.FieldCount; i++)
+                    {
+                        fields[i] = CsvField(reader.GetName(i));
+                    }
+                    csv.AppendLine(string.Join(",", fields));
+
+                    while (reader.Read())
+                    {
+                        for (int i = 0; i < reader.FieldCount; i++)
+                        {
+                            fields[i] = CsvField(reader[i].ToString());
+                        }
+                        csv.AppendLine(string.Join(",", fields));
+                    }
+                }
+            }
+
+            Response.Clear();
+            Response.ContentType = "text/csv";
+            Response.AddHeader("Content-Disposition", "attachment; filename=student_details.csv");
+            Response.Write(csv.ToString());
+            Response.End();
         }
 
         protected void linkLogout_Click(object sender, EventArgs e)
         {
+            FormsAuthentication.SignOut();
+            FormsAuthentication.RedirectToLoginPage();
+        }
+
+        // A CSV field: quoted when it holds a comma, a quote or a line break, its quotes doubled.
+        private static string CsvField(string value)
+        {
+            if (value.IndexOfAny(new char[] { ',', '"', '\r', '\n' }) < 0)
+            {
+                return value;
+            }
+            return "\"" + value.Replace("\"", "\"\"") + "\"";
         }
     }
 }

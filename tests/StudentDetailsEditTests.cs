@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
+using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using MySqlConnector;
@@ -123,6 +124,42 @@ namespace dorronia.Tests
             Assert.Equal(values, ReadStudent(id));
         }
 
+        [Fact]
+        public async Task Download_SendsEveryStudentAsCsv()
+        {
+            int first = InsertStudent("Rina " + tag, ("address", "12, Main Road"), ("contact_number", "9876543210"));
+            int second = InsertStudent("Babu " + tag, ("address", "Hill \"Top\" St"), ("village", "Dorronia"));
+            string page = await SignIn();
+
+            HttpResponseMessage response = await PostBack(page, new Dictionary<string, string> { ["__EVENTTARGET"] = "Linkdownload" });
+            string csv = await response.Content.ReadAsStringAsync();
+
+            Assert.Equal("text/csv", response.Content.Headers.ContentType.MediaType);
+            Assert.Equal("student_details.csv", response.Content.Headers.ContentDisposition.FileName);
+            List<string[]> rows = ParseCsv(csv);
+            string[] header = rows[0];
+            Assert.All(rows, row => Assert.Equal(header.Length, row.Length));
+            Dictionary<string, string[]> byId = rows.Skip(1).ToDictionary(row => row[Array.IndexOf(header, "id")]);
+            string[] rina = byId[first.ToString()];
+            string[] babu = byId[second.ToString()];
+            Assert.Equal(("Rina " + tag, "12, Main Road", "9876543210"), (rina[Array.IndexOf(header, "student_name")], rina[Array.IndexOf(header, "address")], rina[Array.IndexOf(header, "contact_number")]));
+            Assert.Equal(("Babu " + tag, "Hill \"Top\" St", "Dorronia"), (babu[Array.IndexOf(header, "student_name")], babu[Array.IndexOf(header, "address")], babu[Array.IndexOf(header, "village")]));
+        }
+
+        [Fact]
+        public async Task Logout_SignsOutAndGoesBackToSignIn()
+        {
+            string page = await SignIn();
+
+            HttpResponseMessage response = await PostBack(page, new Dictionary<string, string> { ["__EVENTTARGET"] = "linkLogout" });
+            HttpResponseMessage again = await client.GetAsync(PagePath);
+
+            Assert.Equal(HttpStatusCode.Found, response.StatusCode);
+            Assert.Contains("/stubs/login.aspx", response.Headers.Location.OriginalString);
+            Assert.Equal(HttpStatusCode.Found, again.StatusCode);
+            Assert.Contains("/stubs/login.aspx", again.Headers.Location.OriginalString);
+        }
+
         public void Dispose()
         {
             using (MySqlConnection con = new MySqlConnection(ConnectionString))
@@ -217,6 +254,45 @@ namespace dorronia.Tests
                 form[field.Key] = field.Value;
             }
             return new FormUrlEncodedContent(form);
+        }
+
+        // Rows of fields: a quoted field may hold commas, doubled quotes and line breaks.
+        private static List<string[]> ParseCsv(string csv)
+        {
+            List<string[]> rows = new List<string[]>();
+            List<string> row = new List<string>();
+            StringBuilder field = new StringBuilder();
+            bool quoted = false;
+            for (int i = 0; i < csv.Length; i++)
+            {
+                char c = csv[i];
+                if (quoted && c == '"' && i + 1 < csv.Length && csv[i + 1] == '"')
+                {
+                    field.Append(c);
+                    i++;
+                }
+                else if (c == '"')
+                {
+                    quoted = !quoted;
+                }
+                else if (!quoted && (c == ',' || c == '\n'))
+                {
+                    row.Add(field.ToString().TrimEnd('\r'));
+                    field.Clear();
+                    if (c == '\n')
+                    {
+                        rows.Add(row.ToArray());
+                        row.Clear();
+                    }
+                }
+                else
+                {
+                    field.Append(c);
+                }
+            }
+            Assert.Empty(row);
+            Assert.Equal(0, field.Length);
+            return rows;
         }
 
         private static string FormValue(string page, string control)

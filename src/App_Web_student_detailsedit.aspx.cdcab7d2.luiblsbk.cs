@@ -821,7 +821,7 @@ namespace ASP {
                                
                               <li class=""nav-item"">
                                  <a class=""nav-link"" href=""../remuneration_details.aspx"">Remuneration</a>
-                                 <a class=""nav-link"" href=""../student_details.aspx"">Edit Remuneration</a>
+                                 <a class=""nav-link"" href=""../remuneration_details.aspx"">Edit Remuneration</a>
                               </li>
                                <li class=""nav-item"">
                                  <a class=""nav-link"" href=""../student_monthly_fees.aspx"">Monthly Fees</a>
